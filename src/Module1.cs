@@ -1,0 +1,20 @@
+namespace vb_net_problem
+{
+	internal sealed class Module1
+	{
+		
+		public static void Test()
+		{
+			bool showBtn2 = true;
+			Form1 frm1 = new Form1();
+			if (frm1.Button2.Enabled == showBtn2)
+			{
+				frm1.Button2.Enabled = false;
+			}
+			else
+			{
+				frm1.Button2.Enabled = true;
+			}
+		}
+	}
+}
