@@ -6,11 +6,25 @@ namespace vb_net_problem
 	public class FormTests
 	{
 		[Fact]
-		public void ShowForm2OpensForm2AsModalDialog()
+		public void Button1TogglesButton2OfTheShownForm1()
 		{
 			using (Form1 frm1 = new Form1())
 			{
 				frm1.Show();
+				frm1.Button1.PerformClick();
+				Assert.False(frm1.Button2.Enabled);
+				frm1.Button1.PerformClick();
+				Assert.True(frm1.Button2.Enabled);
+			}
+		}
+
+		[Fact]
+		public void ShowForm2OpensModalForm2WhoseButtonTogglesForm1Button2()
+		{
+			using (Form1 frm1 = new Form1())
+			{
+				frm1.Show();
+				frm1.Button2.Enabled = false;
 				Form2 frm2 = null;
 				bool modal = false;
 				EventHandler idle = null;
@@ -23,6 +37,7 @@ namespace vb_net_problem
 					}
 					Application.Idle -= idle;
 					modal = frm2.Modal;
+					frm2.Button1.PerformClick();
 					frm2.Close();
 				};
 				Application.Idle += idle;
@@ -30,6 +45,7 @@ namespace vb_net_problem
 				Application.Idle -= idle;
 				Assert.NotNull(frm2);
 				Assert.True(modal);
+				Assert.True(frm1.Button2.Enabled);
 				frm2.Dispose();
 			}
 		}
