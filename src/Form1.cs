@@ -138,6 +138,7 @@ namespace vb_net_problem
 		{
 			Form2 frm2 = new Form2();
 			frm2.ShowDialog();
+			frm2.Dispose();
 		}
 
 		[AccessedThroughProperty("Button2")]
