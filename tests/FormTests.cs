@@ -46,7 +46,6 @@ namespace vb_net_problem
 				Assert.NotNull(frm2);
 				Assert.True(modal);
 				Assert.True(frm1.Button2.Enabled);
-				frm2.Dispose();
 			}
 		}
 	}
