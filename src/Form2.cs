@@ -20,7 +20,7 @@ namespace vb_net_problem
 			{
 				if ((components != null))
 				{
-					((IDisposable)components).Dispose();
+					components.Dispose();
 				}
 			}
 			base.Dispose(disposing);
