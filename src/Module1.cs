@@ -5,9 +5,8 @@ namespace vb_net_problem
 		
 		public static void Test()
 		{
-			bool showBtn2 = true;
 			Form1 frm1 = (Form1)System.Windows.Forms.Application.OpenForms["Form1"];
-			if (frm1.Button2.Enabled == showBtn2)
+			if (frm1.Button2.Enabled)
 			{
 				frm1.Button2.Enabled = false;
 			}
