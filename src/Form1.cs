@@ -23,7 +23,7 @@ namespace vb_net_problem
 		{
 			if (disposing)
 			{
-				if ((components != null))
+				if (components != null)
 				{
 					components.Dispose();
 				}
@@ -96,12 +96,12 @@ namespace vb_net_problem
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				if ((_Button1 != null))
+				if (_Button1 != null)
 				{
 					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
-				if ((_Button1 != null))
+				if (_Button1 != null)
 				{
 					_Button1.Click += Button1_Click;
 				}
@@ -117,12 +117,12 @@ namespace vb_net_problem
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				if ((_Button3 != null))
+				if (_Button3 != null)
 				{
 					_Button3.Click -= Button3_Click;
 				}
 				_Button3 = value;
-				if ((_Button3 != null))
+				if (_Button3 != null)
 				{
 					_Button3.Click += Button3_Click;
 				}

@@ -18,7 +18,7 @@ namespace vb_net_problem
 		{
 			if (disposing)
 			{
-				if ((components != null))
+				if (components != null)
 				{
 					components.Dispose();
 				}
@@ -60,12 +60,12 @@ namespace vb_net_problem
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				if ((_Button1 != null))
+				if (_Button1 != null)
 				{
 					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
-				if ((_Button1 != null))
+				if (_Button1 != null)
 				{
 					_Button1.Click += Button1_Click;
 				}
